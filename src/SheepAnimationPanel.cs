@@ -4,6 +4,9 @@ using UnityEngine;
 [Serializable]
 public partial class SheepAnimationPanel : MonoBehaviour
 {
+	public GameObject sheep;
+	public GameObject sheep2;
+	
 	/// <summary>
 	/// Immediate-mode GUI: Unity may call this several times per frame, and a Button returns true
 	/// only on the call that handles the click. sheep and sheep2 must have an Animation component
